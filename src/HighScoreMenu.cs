@@ -265,66 +265,77 @@ public class HighScoreMenu : MonoBehaviour {
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelOne", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelOneGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelOne", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelOne", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 1:
 			PlayerPrefs.SetInt("starsWonLevelTwo", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTwo", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelTwoGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTwo", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTwo", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 2:
 			PlayerPrefs.SetInt("starsWonLevelTwoTA", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTwoTA", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelTwoTAGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTwoTA", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTwoTA", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 3:
 			PlayerPrefs.SetInt("starsWonLevelThree", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelThree", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelThreeGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelThree", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelThree", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 4:
 			PlayerPrefs.SetInt("starsWonLevelThreeTA", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelThreeTA", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelThreeTAGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelThreeTA", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelThreeTA", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 5:
 			PlayerPrefs.SetInt("starsWonLevelFour", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelFour", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelFourGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelFour", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelFour", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 6:
 			PlayerPrefs.SetInt("starsWonLevelFourTA", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelFourTA", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelFourTAGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelFourTA", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelFourTA", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 7:
 			PlayerPrefs.SetInt("starsWonLevelFive", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelFive", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelFiveGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelFive", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelFive", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 8:
 			PlayerPrefs.SetInt("starsWonLevelFiveTA", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelFiveTA", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelFiveTAGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelFiveTA", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelFiveTA", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 9:
 			PlayerPrefs.SetInt("starsWonLevelSix", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelSix", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelSixGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelSix", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelSix", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		case 10:
 			PlayerPrefs.SetInt("starsWonLevelSixTA", GeneralSettings.starsWonInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelSixTA", GeneralSettings.fillAmountForStarsByLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("levelSixTAGameNumber", GeneralSettings.gameNumberInLevel[GeneralSettings.currentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelSixTA", GeneralSettings.highScoreInLevel[GeneralSettings.currentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelSixTA", GeneralSettings.points[GeneralSettings.currentLevel]);
 			break;
 		}// switch (GeneralSettings.currentLevel) {
 
@@ -345,72 +356,84 @@ public class HighScoreMenu : MonoBehaviour {
 			PlayerPrefs.SetInt("levelSevenGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelSeven", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelSeven", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelSeven", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelSeven", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 1:
 			PlayerPrefs.SetInt("levelSevenTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelSevenTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelSevenTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelSevenTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelSevenTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 2:
 			PlayerPrefs.SetInt("levelEightGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelEight", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelEight", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelEight", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelEight", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 3:
 			PlayerPrefs.SetInt("levelEightTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelEightTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelEightTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelEightTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelEightTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 4:
 			PlayerPrefs.SetInt("levelNineGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelNine", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelNine", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelNine", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelNine", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 5:
 			PlayerPrefs.SetInt("levelNineTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelNineTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelNineTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelNineTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelNineTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 6:
 			PlayerPrefs.SetInt("levelTenGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelTen", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTen", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTen", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTen", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 7:
 			PlayerPrefs.SetInt("levelTenTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelTenTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTenTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTenTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTenTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 8:
 			PlayerPrefs.SetInt("levelElevenGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelEleven", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelEleven", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelEleven", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelEleven", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 9:
 			PlayerPrefs.SetInt("levelElevenTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelElevenTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelElevenTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelElevenTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelElevenTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 10:
 			PlayerPrefs.SetInt("levelTwelveGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelTwelve", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTwelve", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTwelve", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTwelve", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		case 11:
 			PlayerPrefs.SetInt("levelTwelveTAGameNumber", GeneralSettings.world2GameNumberInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("starsWonLevelTwelveTA", GeneralSettings.world2StarsWonInLevel[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetInt("highScoreInLevelTwelveTA", GeneralSettings.world2HighScoreInLevel[GeneralSettings.world2CurrentLevel]);
+			PlayerPrefs.SetInt("pointsInLevelTwelveTA", GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel]);
 			PlayerPrefs.SetFloat("fillAmountForStarsInLevelTwelveTA", GeneralSettings.world2FillAmountForStarsByLevel[GeneralSettings.world2CurrentLevel]);
 			break;
 		}// switch (GeneralSettings.world2CurrentLevel) {
