@@ -334,6 +334,7 @@ public class GameControllerMainMenu2 : MonoBehaviour
         }
 		// Set before the scene load so the chosen level is stored when "Loading" starts.
 		GeneralSettings.world2CurrentLevel = currentLevel;
+		PlayerPrefs.SetInt("world2Level", currentLevel);
         SoundManager.Instance.SoundClickPlay();
         SceneManager.LoadScene("Loading");
 	}

@@ -160,6 +160,16 @@ public class GameControllerWorlds : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Called by a world's play button; the scene shows that world's menu.
+    /// </summary>
+    public void SelectWorld(int world)
+    {
+        GeneralSettings.currentWorld = world;
+        PlayerPrefs.SetInt("world", world);
+        PlayerPrefs.Save();
+    }
+
     public void ClickSoundPlay()
     {
         SoundManager.Instance.SoundClickPlay();
