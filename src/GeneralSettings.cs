@@ -91,7 +91,7 @@ public class GeneralSettings : MonoBehaviour
     public static readonly string gameFourNativeInfo = "com.puzzlestudio.HiddenObjectHauntedHospital";
     public static readonly string nativeAdPlacementID = "YOUR_NATIVE_AD_PLACEMENT_ID";
 
-    private static readonly string gameName = "HauntedHospital";
+    private const string gameName = "HauntedHospital";
 
     /* Check Update Settings */
     public static char currentCrossPromoVersion; 
