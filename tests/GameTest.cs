@@ -39,10 +39,26 @@ public abstract class GameTest : IDisposable
         return new GameObject(name).AddComponent<T>();
     }
 
-    // Runs frames until the condition holds, for what waits on a real request.
-    protected static void RunUntil(Func<bool> condition)
+    // The first scene, run until it has asked for the menu.
+    protected static void StartGame()
     {
-        for (DateTime end = DateTime.Now.AddSeconds(20); !condition() && DateTime.Now < end;)
+        Scenes.Start();
+        EngineHost.RunFrame(0.02f);
+    }
+
+    // Clicks each hidden object as it becomes clickable until the round finishes.
+    protected static void FindAll(GameControllerBaseClass level)
+    {
+        for (GameObject next; (next = level.hiddenObjectsInThisGame.FirstOrDefault(o => o.activeSelf && o.GetComponent<Collider2D>().enabled)) != null;)
+        {
+            EngineHost.Click(next);
+        }
+    }
+
+    // Runs frames until the condition holds, for what waits on a real request.
+    protected static void RunUntil(Func<bool> condition, double seconds = 20)
+    {
+        for (DateTime end = DateTime.Now.AddSeconds(seconds); !condition() && DateTime.Now < end;)
         {
             EngineHost.RunFrame(0.02f);
             System.Threading.Thread.Sleep(5);

@@ -47,11 +47,12 @@ public class StartUpTests : GameTest
     [Fact]
     public void VersionsFileGivesFourVersionCharacters()
     {
-        using (new LocalServer(new Dictionary<string, string> { { "versions", "1234" } }))
+        using (LocalServer server = new LocalServer(new Dictionary<string, string> { { "versions", "1234" } }))
         {
             GeneralSettings.versionsFileDownloaded = false;
             Add<GeneralSettings>("GeneralSettings");
             RunUntil(() => GeneralSettings.versionsFileDownloaded);
+            Assert.Equal(new[] { "/Unity5/HauntedHospital/Android/versions" }, server.requests);
         }
 
         Assert.True(GeneralSettings.versionsFileDownloaded);
