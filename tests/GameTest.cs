@@ -46,6 +46,15 @@ public abstract class GameTest : IDisposable
         EngineHost.RunFrame(0.02f);
     }
 
+    // The first scene, then world two chosen with the tutorial done and one of its levels picked.
+    protected static void StartWorldTwo(int levelIndex)
+    {
+        StartGame();
+        GeneralSettings.isTutorial = 1;
+        GeneralSettings.currentWorld = 1;
+        GeneralSettings.world2CurrentLevel = levelIndex;
+    }
+
     // Clicks each hidden object as it becomes clickable until the round finishes.
     protected static void FindAll(GameControllerBaseClass level)
     {

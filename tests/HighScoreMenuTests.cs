@@ -99,10 +99,7 @@ public class HighScoreMenuTests : GameTest
     [Fact]
     public void WorldTwoRoundIsSavedUnderWorldTwosKeys()
     {
-        StartGame();
-        GeneralSettings.isTutorial = 1;
-        GeneralSettings.currentWorld = 1;
-        GeneralSettings.world2CurrentLevel = 0;
+        StartWorldTwo(0);
         GameControllerBaseClass level = Scenes.Level(7);
         EngineHost.RunFrame(0.02f);
         FindAll(level);

@@ -37,10 +37,7 @@ public class LevelPlayTests : GameTest
     [Fact]
     public void TimeAttackFinishesAfterThirtySecondsWithThePointsFound()
     {
-        StartGame();
-        GeneralSettings.isTutorial = 1;
-        GeneralSettings.currentWorld = 1;
-        GeneralSettings.world2CurrentLevel = 1;
+        StartWorldTwo(1);
         GameControllerBaseClass level = Scenes.Level(7);
         EngineHost.RunFrame(0.02f);
         for (int i = 0; i < 3; i++)
@@ -81,9 +78,7 @@ public class LevelPlayTests : GameTest
     [InlineData(1, true, false)]
     public void FirstGameOfLevelSevenFetchesLevelEight(int gameNumber, bool alreadyStored, bool asked)
     {
-        StartGame();
-        GeneralSettings.isTutorial = 1;
-        GeneralSettings.currentWorld = 1;
+        StartWorldTwo(0);
         GeneralSettings.world2GameNumberInLevel[0] = gameNumber;
         string stored = Path.Combine(dataPath, "Level 8");
         if (alreadyStored)
