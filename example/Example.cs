@@ -100,7 +100,8 @@ public static class Program
         EngineHost.RunFrame(0.1f);
         results.FinishHolderInHighScoreMenu();
         Console.WriteLine(results.highScoreAnimHolder.activeSelf ? "New high score!" : "No new high score.");
-        // After a record the points card follows the high score card.
+        // CheckHighScore shows the points card itself when there is no record; after a record
+        // the points card follows the high score card.
         results.ShowPointsWonCard();
         results.ShowCoinsRewardCard();
         results.ShowStarsInfoCard();
@@ -112,7 +113,7 @@ public static class Program
         Console.WriteLine(results.pointsToNextStarFinish.text);
         Console.WriteLine("Stars in this level: " + (worldOne ? GeneralSettings.starsWonInLevel : GeneralSettings.world2StarsWonInLevel)[levelIndex] + " (bar " + results.finishStars.fillAmount.ToString("0.00") + ")");
         results.ContinueBtn();
-        Console.WriteLine("Saved: level points " + (worldOne ? GeneralSettings.points : GeneralSettings.world2Points)[levelIndex] + ", high score " + (worldOne ? GeneralSettings.highScoreInLevel : GeneralSettings.world2HighScoreInLevel)[levelIndex] + ", games " + (worldOne ? GeneralSettings.gameNumberInLevel : GeneralSettings.world2GameNumberInLevel)[levelIndex] + ", stars in world " + (GeneralSettings.starsInWorld[0] + GeneralSettings.starsInWorld[1]));
+        Console.WriteLine("Saved: level points " + (worldOne ? GeneralSettings.points : GeneralSettings.world2Points)[levelIndex] + ", high score " + (worldOne ? GeneralSettings.highScoreInLevel : GeneralSettings.world2HighScoreInLevel)[levelIndex] + ", games " + (worldOne ? GeneralSettings.gameNumberInLevel : GeneralSettings.world2GameNumberInLevel)[levelIndex] + ", stars in the world " + GeneralSettings.starsInWorld[worldOne ? 0 : 1]);
     }
 }
 

@@ -47,14 +47,8 @@ namespace UnityEngine
 
         public static void DestroyImmediate(Object obj)
         {
-            if (obj is GameObject gameObject)
-            {
-                gameObject.DestroyTree();
-            }
-            else if (obj is Component component)
-            {
-                component.gameObject.RemoveComponent(component);
-            }
+            // Only game objects are destroyed by the scripts.
+            ((GameObject)obj).DestroyTree();
         }
 
         public static void DontDestroyOnLoad(Object target)
