@@ -61,7 +61,7 @@ public static class Program
             menus.worldTwo.LoadLevelWorldTwo(index);
         }
         Run(() => level != null);
-        Play(level, GameControllerBaseClass.IsWorldOne() ? 45 : GeneralSettings.world2CurrentLevel % 2 == 1 ? 5 : 46);
+        Play(level, !GameControllerBaseClass.IsWorldOne() && GeneralSettings.world2CurrentLevel % 2 == 1 ? 5 : int.MaxValue);
         Results(level.finishMenu.GetComponent<HighScoreMenu>());
         EngineHost.Quit();
     }

@@ -53,7 +53,8 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            Transform root = (target as GameObject ?? ((Component)target).gameObject).transform;
+            // The scripts keep their own game objects.
+            Transform root = ((GameObject)target).transform;
             while (root.parent != null)
             {
                 root = root.parent;
