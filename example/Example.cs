@@ -87,8 +87,9 @@ public static class Program
             {
                 break;
             }
+            string shown = level.objectToFindText.text;
             EngineHost.Click(next);
-            Console.WriteLine("  Found " + next.GetComponent<HiddenObject>().translatedWord + ": " + (GameControllerBaseClass.IsWorldOne() ? GeneralSettings.pointsSum : GeneralSettings.world2PointsSum) + " points");
+            Console.WriteLine("  Found " + shown + ": " + (GameControllerBaseClass.IsWorldOne() ? GeneralSettings.pointsSum : GeneralSettings.world2PointsSum) + " points");
             EngineHost.RunFrame(0.1f);
         }
         Run(() => level.finishMenu.activeSelf, 31f);
@@ -261,7 +262,9 @@ public static class Scenes
             hiddenObject.AddComponent<HiddenObject>();
         }
         ((LevelXGameXBaseClass)Node("Level").AddComponent(game.GetType("Level" + scene + "GameX"))).gameController = controller;
-        controller.finishMenu = FinishMenu(Node("Canvas")).gameObject;
+        GameObject canvas = Node("Canvas");
+        controller.objectToFindText = Node<Text>("ObjectToFind", canvas);
+        controller.finishMenu = FinishMenu(canvas).gameObject;
         Open();
         return controller;
     }

@@ -1,16 +1,18 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Holds a level scene's hidden objects. Nothing is clickable until EnableCollider releases the
-/// next object; each find scores 10000 points, and the round finishes once nothing is left to
-/// click, opening the results screen.
+/// next object, whose translated name objectToFindText shows; each find scores 10000 points, and
+/// the round finishes once nothing is left to click, opening the results screen.
 /// </summary>
 public abstract class GameControllerBaseClass : MonoBehaviour
 {
     public GameObject[] hiddenObjectsInThisGame;
     public GameObject finishMenu;
+    public Text objectToFindText;
 
     public Dictionary<string, GameObject> hiddenObjectsDictionary = new Dictionary<string, GameObject>();
 
@@ -50,10 +52,24 @@ public abstract class GameControllerBaseClass : MonoBehaviour
         }
         EnableCollider();
         // Also reached when EnableCollider met a name with no case and released nothing.
-        if (!hiddenObjectsInThisGame.Any(o => o.activeSelf && o.GetComponent<Collider2D>().enabled))
+        if (!ShowObjectToFind())
         {
             FinishRound();
         }
+    }
+
+    /// <summary>
+    /// Shows the translated name of the object that is clickable now; false when none is.
+    /// </summary>
+    public bool ShowObjectToFind()
+    {
+        GameObject clickable = hiddenObjectsInThisGame.FirstOrDefault(o => o.activeSelf && o.GetComponent<Collider2D>().enabled);
+        if (clickable == null)
+        {
+            return false;
+        }
+        objectToFindText.text = clickable.GetComponent<HiddenObject>().translatedWord;
+        return true;
     }
 
     public void FinishRound()

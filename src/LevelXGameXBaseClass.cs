@@ -26,6 +26,7 @@ public class LevelXGameXBaseClass : MonoBehaviour
         }
         Variables.startGame = true;
         gameController.EnableCollider();
+        gameController.ShowObjectToFind();
         if (levelPlayed == (int)levelTA)
         {
             StartCoroutine(TimeAttack());

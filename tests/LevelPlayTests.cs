@@ -15,11 +15,13 @@ public class LevelPlayTests : GameTest
     public void RegularRoundReleasesObjectsOneAtATimeAndOpensTheResults()
     {
         StartGame();
+        // The shown name is the translation, not the scene object's name "Chair Base".
+        LanguageManager.ChairBase = "Seat Frame";
         GameControllerBaseClass level = Scenes.Level(1);
         GameObject[] hidden = level.hiddenObjectsInThisGame;
         EngineHost.RunFrame(0.02f);
 
-        Assert.Equal("Medical Trolley", hidden[0].GetComponent<HiddenObject>().translatedWord);
+        Assert.Equal("Medical Trolley", level.objectToFindText.text);
         Assert.Equal(new[] { hidden[0] }, hidden.Where(Clickable));
         Assert.False(EngineHost.Click(hidden[1]));
 
@@ -27,6 +29,9 @@ public class LevelPlayTests : GameTest
         Assert.False(hidden[0].activeSelf);
         Assert.Equal(10000, GeneralSettings.pointsSum);
         Assert.Equal(new[] { hidden[1] }, hidden.Where(Clickable));
+        Assert.Equal("Leather Folder", level.objectToFindText.text);
+        EngineHost.Click(hidden[1]);
+        Assert.Equal("Seat Frame", level.objectToFindText.text);
 
         FindAll(level);
         Assert.Equal(450000, GeneralSettings.points[0]);
