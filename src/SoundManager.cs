@@ -72,7 +72,7 @@ public class SoundManager : MonoBehaviour
             musicOnOffArgument.sprite = off.sprite;
             musicOnOff = 0;
             // This only flips the flag and the button sprite. A track already playing keeps
-            // playing until one of the *Play methods is called, because those stop their track
+            // playing until its *Play or *Stop method is called, because those stop their track
             // when music is off.
             PlayerPrefs.SetInt("musicOnOff", 0);
         }
@@ -122,9 +122,9 @@ public class SoundManager : MonoBehaviour
     // to stop background music
     public void BackgroundMusicStop()
     {
-        // Acts only while music is on. When music is off, the matching Play method is what stops
-        // the track.
-        if (musicOnOff == 1 && soundBackgroundGameplay.isPlaying && soundBackgroundGameplay.clip)
+        // Stops the track whatever the music setting, so one left playing after music was turned
+        // off does not carry on into the next screen.
+        if (soundBackgroundGameplay.isPlaying && soundBackgroundGameplay.clip)
         {
             soundBackgroundGameplay.Stop();
         }
@@ -148,7 +148,7 @@ public class SoundManager : MonoBehaviour
     // to stop background menu music
     public void BackgroundMenuMusicStop()
     {
-        if (musicOnOff == 1 && soundBackgroundMenu.isPlaying && soundBackgroundMenu.clip)
+        if (soundBackgroundMenu.isPlaying && soundBackgroundMenu.clip)
         {
             soundBackgroundMenu.Stop();
         }
@@ -172,7 +172,7 @@ public class SoundManager : MonoBehaviour
     // to stop finish menu music
     public void FinishMenuMusicStop()
     {
-        if (musicOnOff == 1 && soundFinishScreen.isPlaying && soundFinishScreen.clip)
+        if (soundFinishScreen.isPlaying && soundFinishScreen.clip)
         {
             soundFinishScreen.Stop();
         }

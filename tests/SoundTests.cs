@@ -45,6 +45,23 @@ public class SoundTests : GameTest
     }
 
     [Fact]
+    public void ResultsScreenStopsMusicLeftPlayingAfterMusicWasTurnedOff()
+    {
+        SoundManager sound = StartSound();
+        sound.BackgroundMusicPlay();
+        sound.BackgroundMenuMusicPlay();
+        sound.musicOnOff = 0;
+        GameControllerBaseClass level = Scenes.Level(1);
+        EngineHost.RunFrame(0.02f);
+
+        level.FinishRound();
+        EngineHost.RunFrame(0.02f);
+
+        Assert.False(sound.soundBackgroundGameplay.isPlaying);
+        Assert.False(sound.soundBackgroundMenu.isPlaying);
+    }
+
+    [Fact]
     public void SoundOffPlaysNoEffect()
     {
         SoundManager sound = StartSound();
