@@ -231,7 +231,7 @@ public class GameControllerMainMenu2 : MonoBehaviour
             }
             else if (GeneralSettings.world2StarsWonInLevel[i - 1] == 2 && Variables.isWorld2LevelUnlocked[i] == 0)
             {
-                unlockNextLevelText[i - 1].text = LanguageManager.unlockNextLevel.Replace('3', '1');
+                unlockNextLevelText[i - 1].text = LanguageManager.unlockNextLevelSingular;
             }
             else if (GeneralSettings.world2StarsWonInLevel[i - 1] >= 3 && Variables.isWorld2LevelUnlocked[i] == 0)
             {

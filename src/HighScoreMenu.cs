@@ -240,7 +240,7 @@ public class HighScoreMenu : MonoBehaviour {
 		// The total is reset first because the loops below add every level's stars with +=.
 		// Without the reset the world total would grow on each save. Example: levels holding 3, 5
 		// and 2 stars must store 10, not 10 on top of the old total.
-		GeneralSettings.starsInWorld[GeneralSettings.currentWorld] = 0;
+		GeneralSettings.starsInWorld[GameControllerBaseClass.IsWorldOne() ? 0 : GeneralSettings.currentWorld] = 0;
 
 		if (GeneralSettings.isTutorial == 0 || GeneralSettings.currentWorld == 0) {
 			this.SetPlayerPrefsWorldOne();
@@ -344,7 +344,7 @@ public class HighScoreMenu : MonoBehaviour {
 		for (int i = 0; i <= 10; i++) {
 			GeneralSettings.starsInWorld[0] += GeneralSettings.starsWonInLevel[i];
 		}// for (int i = 0; i <= 10; i++) {
-		PlayerPrefs.SetInt("starsInWorldOne", GeneralSettings.starsInWorld[GeneralSettings.currentWorld]);
+		PlayerPrefs.SetInt("starsInWorldOne", GeneralSettings.starsInWorld[0]);
 	}// private void SetPlayerPrefsWorldOne() {
 
 	private void SetPlayerPrefsWorldTwo () {
@@ -892,8 +892,8 @@ public class HighScoreMenu : MonoBehaviour {
 			// Ads start at the third finished game and then come on every second one: games 3, 5
 			// and 7 show one, while games 1, 2, 4 and 6 do not.
 			if (GeneralSettings.gamesInSession >= 3 && GeneralSettings.gamesInSession % 2 == 1) {
-				// This level test reads world2CurrentLevel whichever world was played.
-				if (GeneralSettings.world2CurrentLevel == 8 || GeneralSettings.world2CurrentLevel == 9) {
+				// World two's levels 8 and 9 get the other ad; a world-one level ignores world2CurrentLevel.
+				if (!GameControllerBaseClass.IsWorldOne() && (GeneralSettings.world2CurrentLevel == 8 || GeneralSettings.world2CurrentLevel == 9)) {
 					BannerAndInterstital.Instance.ShowChartboost(2);
 				} else {
 					BannerAndInterstital.Instance.ShowInterstitial();

@@ -123,7 +123,7 @@ public class HighScoreMenuTests : GameTest
     [InlineData(1, 0, null)]
     [InlineData(2, 0, "ShowInterstitial()")]
     [InlineData(3, 0, null)]
-    [InlineData(4, 8, "ShowChartboost(2)")]
+    [InlineData(4, 8, "ShowInterstitial()")]
     public void ContinueSavesEndsTheTutorialAndShowsAnAdOnTheThirdAndFifthGames(int gamesBefore, int world2Level, string ad)
     {
         HighScoreMenu results = FinishLevelOne(0);
