@@ -14,7 +14,7 @@ public class GameControllerLevel12 : GameControllerBaseClass
 	/// Each name is paired with the same index its switch case below uses. Renaming or renumbering
 	/// an entry here means changing the matching case too.
 	/// </summary>
-	private static Dictionary <string, int> db = new Dictionary<string, int>(){{"Vase", 0}, 
+	private static Dictionary <string, int> objectSlots = new Dictionary<string, int>(){{"Vase", 0}, 
 		{"Mad Clown", 1},
 		{"Pitcher", 2},
 		{"Coffee Machine", 3},

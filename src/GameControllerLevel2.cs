@@ -14,7 +14,7 @@ public class GameControllerLevel2 : GameControllerBaseClass
 	/// Each name is paired with the index its switch case below uses. "Can" and "Trash Can" are
 	/// separate keys with different slots (8 and 0).
 	/// </summary>
-	private static Dictionary <string, int> dc = new Dictionary<string, int>(){{"Trash Can", 0}, 
+	private static Dictionary <string, int> objectSlots = new Dictionary<string, int>(){{"Trash Can", 0}, 
 		{"Hands Sculpture", 1},
 		{"Cigarettes", 2},
 		{"Rubber Glove", 3},

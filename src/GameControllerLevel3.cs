@@ -14,7 +14,7 @@ public class GameControllerLevel3 : GameControllerBaseClass
 	/// Each name is paired with the index its switch case uses. "Archive Folders" (25) and "Archive
 	/// Folder" (39) are separate keys and separate objects.
 	/// </summary>
-	private static Dictionary <string, int> dd = new Dictionary<string, int>(){{"Tires", 0}, 
+	private static Dictionary <string, int> objectSlots = new Dictionary<string, int>(){{"Tires", 0}, 
 		{"Frying Pan", 1},
 		{"Barbecue Grid", 2},
 		{"ECG Machine", 3},

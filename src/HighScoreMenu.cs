@@ -44,10 +44,10 @@ public class HighScoreMenu : MonoBehaviour {
 
 	void Start () {
 
-		StartCoroutine (HisghScoreMenuStart (gameObject));
+		StartCoroutine (HighScoreMenuStart (gameObject));
 	}// void Start () {
 
-	IEnumerator HisghScoreMenuStart (GameObject highScoreMenu) {
+	IEnumerator HighScoreMenuStart (GameObject highScoreMenu) {
 
 		// Polls once per frame until this object itself is active, so the music switch and the bar
 		// set-up happen only when the menu is shown.
@@ -107,7 +107,7 @@ public class HighScoreMenu : MonoBehaviour {
 			}// if (this.finishStars.fillAmount >= 1f) {
 		}// if (GeneralSettings.isTutorial == 0 || GeneralSettings.currentWorld == 0) {else if (GeneralSettings.currentWorld == 1) {
 
-	}// IEnumerator HisghScoreMenuStart (GameObject highScoreMenu) {
+	}// IEnumerator HighScoreMenuStart (GameObject highScoreMenu) {
 
 	void Update() {
 
