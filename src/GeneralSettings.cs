@@ -120,7 +120,7 @@ public class GeneralSettings : MonoBehaviour
             GC.Collect();
             Application.targetFrameRate = 45;
 
-            Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+            Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
             bannerShown = false;
 
@@ -585,13 +585,13 @@ public class GeneralSettings : MonoBehaviour
     }
 
     /// <summary>
-    /// s is the wait in seconds before checking; both callers pass 0.6.
+    /// Both callers pass 0.6 seconds.
     /// </summary>
-    IEnumerator WaitForRewardVideo(float s)
+    IEnumerator WaitForRewardVideo(float seconds)
     {
         // The 0.6 second delay gives the ad callback time to set rewardVideoShown before it is
         // checked.
-        yield return new WaitForSeconds(s);
+        yield return new WaitForSeconds(seconds);
 
         if (!rewardVideoShown) {
             // If no reward video was recorded, the game restarts from build index 0, the scene
@@ -604,9 +604,9 @@ public class GeneralSettings : MonoBehaviour
         }
     }
 
-    IEnumerator WaitForInterstitial(float s)
+    IEnumerator WaitForInterstitial(float seconds)
     {
-        yield return new WaitForSeconds(s);
+        yield return new WaitForSeconds(seconds);
     
         // Build index 1 is never reloaded here. In every other scene, a resume with no recorded
         // interstitial restarts from scene 0.

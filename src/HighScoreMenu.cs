@@ -469,7 +469,7 @@ public class HighScoreMenu : MonoBehaviour {
 			// This is float division, so a first threshold of zero gives NaN or infinity rather
 			// than an exception; then the test below is false, the bar does not move and only the
 			// next-star card is scheduled.
-			this.newFillAmount = (float)GeneralSettings.points[GeneralSettings.currentLevel] / (float)GeneralSettings.pointsForFirstStarInLevel[GeneralSettings.currentLevel] * 0.2f;
+			this.newFillAmount = (float)GeneralSettings.points[GeneralSettings.currentLevel] / GeneralSettings.pointsForFirstStarInLevel[GeneralSettings.currentLevel] * 0.2f;
 
 			// The bar grows from its saved value toward newFillAmount. With <= it still moves on a
 			// frame where it equals the target exactly; once past the target the branch below runs
@@ -681,7 +681,7 @@ public class HighScoreMenu : MonoBehaviour {
 		// world2CurrentLevel.
 		if (GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel] <= GeneralSettings.world2PointsForFirstStarInLevel[GeneralSettings.world2CurrentLevel]) {
 
-			this.newFillAmount = (float)GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel] / (float)GeneralSettings.world2PointsForFirstStarInLevel[GeneralSettings.world2CurrentLevel] * 0.2f;
+			this.newFillAmount = (float)GeneralSettings.world2Points[GeneralSettings.world2CurrentLevel] / GeneralSettings.world2PointsForFirstStarInLevel[GeneralSettings.world2CurrentLevel] * 0.2f;
 
 			if (this.finishStars.fillAmount <= this.newFillAmount) {
 

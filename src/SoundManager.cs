@@ -109,8 +109,7 @@ public class SoundManager : MonoBehaviour
         // same call stops the track, so callers can use it to apply the setting.
         if (musicOnOff == 1 && !soundBackgroundGameplay.isPlaying && soundBackgroundGameplay.clip)
         {
-            float randomTime = UnityEngine.Random.Range(0.0f, (float)soundBackgroundGameplay.clip.length);
-            soundBackgroundGameplay.time = randomTime;
+            soundBackgroundGameplay.time = UnityEngine.Random.Range(0.0f, soundBackgroundGameplay.clip.length);
             soundBackgroundGameplay.Play();
         }
         else if (musicOnOff == 0 && soundBackgroundGameplay.isPlaying)
@@ -135,8 +134,7 @@ public class SoundManager : MonoBehaviour
     {
         if (musicOnOff == 1 && !soundBackgroundMenu.isPlaying && soundBackgroundMenu.clip)
         {
-            float randomTime = UnityEngine.Random.Range(0.0f, (float)soundBackgroundMenu.clip.length);
-            soundBackgroundMenu.time = randomTime;
+            soundBackgroundMenu.time = UnityEngine.Random.Range(0.0f, soundBackgroundMenu.clip.length);
             soundBackgroundMenu.Play();
         }
         else if (musicOnOff == 0 && soundBackgroundMenu.isPlaying)
